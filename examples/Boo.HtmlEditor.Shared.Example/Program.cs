@@ -7,7 +7,7 @@ document.LoadHtml(Console.In.ReadToEnd());
 
 var list = HtmlUtils.GetOpeningTagText(HtmlUtils.ListTagName.Ul);
 foreach (var item in args)
-    list += HtmlUtils.GetTagText(HtmlUtils.ListTagName.Li, HtmlUtils.TagPosition.Opening)
+    list += HtmlUtils.GetOpeningTagText(HtmlUtils.ListTagName.Li)
             + item + HtmlUtils.GetClosingTagText(HtmlUtils.ListTagName.Li);
 list += HtmlUtils.GetClosingTagText(HtmlUtils.ListTagName.Ul);
 document.DocumentNode.AppendChild(HtmlNode.CreateNode(list));
