@@ -28,7 +28,7 @@ namespace Boo.HtmlEditor.Shared.Interop
         /// </summary>
         void Load([In, MarshalAs(UnmanagedType.Interface)] IStream pstm);
         void Save([In, MarshalAs(UnmanagedType.Interface)] IStream pstm, [In, MarshalAs(UnmanagedType.Bool)] bool fClearDirty);
-        void GetSizeMax([Out, MarshalAs(UnmanagedType.LPArray)] long pcbSize);
+        void GetSizeMax(out long pcbSize);
         void InitNew();
     }
 }
