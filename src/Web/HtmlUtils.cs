@@ -13,7 +13,7 @@ namespace Boo.HtmlEditor.Shared.Web
 
         public enum TextFlowTagName
         {
-            P, // paragramph
+            P, // paragraph
             Br // break
         }
 
